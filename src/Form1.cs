@@ -328,15 +328,15 @@ namespace WindowsFormsApplication1
                         inthuarssi[hongyuan] = intnowrssi[j];
                         inthuafou[hongyuan] = 1;
                     }
-                    // A row is cleared after 7 scans in a row with no match. The counter is reset
-                    // to 0 only when the network is matched again, so a cleared row keeps its
-                    // count until then.
+                    // A row is cleared after 7 scans in a row with no match, and its counter
+                    // goes back to 0, so a network placed in it later is kept.
                     if (xiaochucount[j] == 7)
                     {
                         stringhuabssid[j] = null;
                         stringhuassid[j] = null;
                         inthuarssi[j] = 0;
                         inthuafou[j] = 0;
+                        xiaochucount[j] = 0;
                     }
 
                 }

@@ -132,6 +132,18 @@ public class Form1Tests
         Assert.Null(Field<string[]>(form, "stringhuassid")[1]);
     }
 
+    [Fact]
+    public void Tracking_DrawsANetworkAgainThatReturnsAfterItsRemoval()
+    {
+        Form1 form = new Form1();
+        Adapter("Down", A + "-50", B + "-60");
+        Tick(form, 2);
+        Adapter("Down", A + "-50");
+        Tick(form, 8);
+        Adapter("Down", A + "-50", B + "-60");
+        Tick(form, 4);
+        Assert.True(Shows(Shot(form), Color.Orange, 198, 388, 11, 5));   // row 1: top at 630 - 40 * 6
+    }
     [Theory]
     [InlineData(null)]
     [InlineData("Up")]
