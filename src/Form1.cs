@@ -378,6 +378,7 @@ namespace WindowsFormsApplication1
                 if (wlanIface != null)
                 {
                     wifigeshu = 0;//搜索到的wifi个数
+                    allwifigeshu = 0;//实际搜索到的wifi个数
                     saomiao = wlanIface;
                     int keypd = 0;//对集合赋值用的下标
                     try
@@ -401,9 +402,7 @@ namespace WindowsFormsApplication1
                             string zhengnvr = "NVR";//nvr
                             string zhengnet = "NET";//net
                             string hidden = "";//零 空隐藏
-                            // allwifigeshu is never reset while an adapter is being scanned. It
-                            // only goes back to 0 when no adapter was scanned, so once any network
-                            // has been seen it stays above zero.
+                            // allwifigeshu counts every network of this scan, kept or not.
                             allwifigeshu++;
                             // Names longer than 3 characters are kept when they start with IPC,
                             // 123, NVR or NET. The comparison with the empty string can never

@@ -144,6 +144,7 @@ public class Form1Tests
         Tick(form, 4);
         Assert.True(Shows(Shot(form), Color.Orange, 198, 388, 11, 5));   // row 1: top at 630 - 40 * 6
     }
+
     [Theory]
     [InlineData(null)]
     [InlineData("Up")]
@@ -151,6 +152,18 @@ public class Form1Tests
     {
         Adapter(status, A + "-50");
         Bitmap shot = Shot(new Form1());
+        Assert.True(Shows(shot, Color.Red, 300, 300, 300, 20));
+        Assert.False(Shows(shot, Color.Red, 180, 300, 110, 20));
+    }
+
+    [Fact]
+    public void AdapterError_ShowsItsMessageWhenNetworksSeenBeforeAreAllGone()
+    {
+        Form1 form = new Form1();
+        Adapter("Down", A + "-50");
+        Tick(form);
+        Adapter("Down");
+        Bitmap shot = Shot(form);
         Assert.True(Shows(shot, Color.Red, 300, 300, 300, 20));
         Assert.False(Shows(shot, Color.Red, 180, 300, 110, 20));
     }
