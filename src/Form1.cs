@@ -404,12 +404,11 @@ namespace WindowsFormsApplication1
                             string hidden = "";//零 空隐藏
                             // allwifigeshu counts every network of this scan, kept or not.
                             allwifigeshu++;
-                            // Names longer than 3 characters are kept when they start with IPC,
-                            // 123, NVR or NET. The comparison with the empty string can never
-                            // match a 3-character prefix. Names of 3 characters or fewer,
-                            // including an exactly matching "NVR", are only kept when they are
-                            // empty, which is how hidden networks appear.
-                            if (ssid.Length > 3)
+                            // Names of 3 characters or more, "NVR" itself included, are kept when
+                            // they start with IPC, 123, NVR or NET. The comparison with the empty
+                            // string can never match a 3-character prefix. Shorter names are only
+                            // kept when they are empty, which is how hidden networks appear.
+                            if (ssid.Length >= 3)
                             {
                                 string wujiang = ssid.Substring(0, 3);
                                 if (wujiang == zhengcongshu || wujiang == chuaicongshu || wujiang == zhengnvr || wujiang == zhengnet || wujiang == hidden)

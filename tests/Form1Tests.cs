@@ -75,10 +75,10 @@ public class Form1Tests
     public void Scan_KeepsOnlyNamesStartingWithIpc123NvrNetAndHiddenOnes()
     {
         Adapter("Down", "IPC-1,00:00:00:00:00:01,-40", "Office,00:00:00:00:00:02,-40", "123x,00:00:00:00:00:03,-40",
-            "IP,00:00:00:00:00:04,-40", "NVR-2,00:00:00:00:00:05,-40", "NETcam,00:00:00:00:00:06,-40", ",00:00:00:00:00:07,-40");
+            "IP,00:00:00:00:00:04,-40", "NVR-2,00:00:00:00:00:05,-40", "NETcam,00:00:00:00:00:06,-40", ",00:00:00:00:00:07,-40", "NVR,00:00:00:00:00:08,-40");
         Form1 form = new Form1();
         Tick(form);
-        Assert.Equal(new[] { "IPC-1", "123x", "NVR-2", "NETcam", "", null }, Field<string[]>(form, "stringnowssid").Take(6));
+        Assert.Equal(new[] { "IPC-1", "123x", "NVR-2", "NETcam", "", "NVR", null }, Field<string[]>(form, "stringnowssid").Take(7));
         Assert.Equal("000000000007", Field<string[]>(form, "stringnowbssid")[4]);
     }
 
