@@ -320,13 +320,15 @@ namespace WindowsFormsApplication1
                     if (addxinhaopdwzw == 60)
                     {
                         // Finds the first row whose draw flag is 0, where the new network is
-                        // placed. The loop tests inthuafou[hongyuan] before checking hongyuan <
-                        // 60, so the index check comes second.
-                        for (hongyuan = 0; inthuafou[hongyuan] != 0 && hongyuan < 60; hongyuan++) ;
-                        stringhuabssid[hongyuan] = stringnowbssid[j];
-                        stringhuassid[hongyuan] = stringnowssid[j];
-                        inthuarssi[hongyuan] = intnowrssi[j];
-                        inthuafou[hongyuan] = 1;
+                        // placed. While all 60 rows are taken it is not placed yet.
+                        for (hongyuan = 0; hongyuan < 60 && inthuafou[hongyuan] != 0; hongyuan++) ;
+                        if (hongyuan < 60)
+                        {
+                            stringhuabssid[hongyuan] = stringnowbssid[j];
+                            stringhuassid[hongyuan] = stringnowssid[j];
+                            inthuarssi[hongyuan] = intnowrssi[j];
+                            inthuafou[hongyuan] = 1;
+                        }
                     }
                     // A row is cleared after 7 scans in a row with no match, and its counter
                     // goes back to 0, so a network placed in it later is kept.
@@ -474,6 +476,7 @@ namespace WindowsFormsApplication1
 
             // Drawing goes straight onto the PictureBox surface. Each tick first repaints the
             // background image to wipe the previous frame.
+            g.Dispose();
             g = picture.CreateGraphics();
             g.DrawImage(imgbackground, new Point(0, 0));
             int hengzuobiao = 0;
@@ -525,6 +528,7 @@ namespace WindowsFormsApplication1
 
             //创建graphics
             Graphics g = Graphics.FromImage(imgbackground);
+            g.Dispose();
             //在PictureBox上绘图
             g = picture.CreateGraphics();
             g.DrawImage(imgbackground, new Point(0, 0));
@@ -537,6 +541,7 @@ namespace WindowsFormsApplication1
 
             //创建graphics
             Graphics g = Graphics.FromImage(imgbackground);
+            g.Dispose();
             //在PictureBox上绘图
             g = picture.CreateGraphics();
             g.DrawImage(imgbackground, new Point(0, 0));

@@ -106,6 +106,19 @@ public class Form1Tests
     }
 
     [Fact]
+    public void Tracking_PlacesANewNetworkOnlyOnceOneOfTheSixtyRowsIsFree()
+    {
+        Form1 form = new Form1();
+        Adapter("Down", Enumerable.Range(1, 60).Select(i => "IPC-" + i + ",00:00:00:00:01:" + i.ToString("X2") + ",-50").ToArray());
+        Tick(form);
+        Adapter("Down", A + "-40");
+        Tick(form, 7);
+        Assert.DoesNotContain("IPC-A", Field<string[]>(form, "stringhuassid"));
+        Tick(form);
+        Assert.Equal("IPC-A", Field<string[]>(form, "stringhuassid")[0]);
+    }
+
+    [Fact]
     public void Tracking_TakesAJumpOfOver20DbmOnlyWhenSeenInTwoScansInARow()
     {
         Form1 form = new Form1();
