@@ -473,10 +473,10 @@ namespace WindowsFormsApplication1
         {
             //创建graphics
             Graphics g = Graphics.FromImage(imgbackground);
+            g.Dispose();
 
             // Drawing goes straight onto the PictureBox surface. Each tick first repaints the
             // background image to wipe the previous frame.
-            g.Dispose();
             g = picture.CreateGraphics();
             g.DrawImage(imgbackground, new Point(0, 0));
             int hengzuobiao = 0;
