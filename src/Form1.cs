@@ -537,7 +537,7 @@ namespace WindowsFormsApplication1
         }
         public void meixuyaodewifi()
         {
-            string ertryhd = "没有名称以NVR IPC 123 NET 开头的wifi 或 隐藏ssid的wifi";
+            string meixuyaodewifitishi = "没有名称以NVR IPC 123 NET 开头的wifi 或 隐藏ssid的wifi";
 
             //创建graphics
             Graphics g = Graphics.FromImage(imgbackground);
@@ -545,7 +545,7 @@ namespace WindowsFormsApplication1
             //在PictureBox上绘图
             g = picture.CreateGraphics();
             g.DrawImage(imgbackground, new Point(0, 0));
-            g.DrawString(ertryhd, font, brushlist[0], new PointF(180, 300));
+            g.DrawString(meixuyaodewifitishi, font, brushlist[0], new PointF(180, 300));
             g.Dispose();
         }
         protected override void Dispose(bool disposing)
