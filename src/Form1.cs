@@ -27,7 +27,7 @@ namespace WindowsFormsApplication1
             {
                 // Each byte becomes two uppercase hex digits with no separators, so a 6-byte
                 // address gives a 12-character string.
-                macAddrString += macAddr[i].ToString("x2").PadLeft(2, '0').ToUpper();
+                macAddrString += macAddr[i].ToString("X2");
             }
             return macAddrString;
         }
@@ -127,7 +127,6 @@ namespace WindowsFormsApplication1
             PointF ji0 = new PointF(842, 75);
             PointF ji1 = new PointF(842, 95);
             PointF ji2 = new PointF(10, 220);
-            PointF jiale = new PointF(300, 300);
             #region
             //为imgbackground绘制背景
             Pen dotPen = new Pen(Color.White, 1);
@@ -256,7 +255,6 @@ namespace WindowsFormsApplication1
                 int j;//控制连续信号行数
                 int keypd;//用于判断搜索到的wifi有没有匹配
 
-                int kongqingpd;
                 int addxinhaopdwzw;//等于60证明新搜到的wifi不在连续信号中
                 int k;
                 int hongyuan;
@@ -265,7 +263,6 @@ namespace WindowsFormsApplication1
                 for (j = 0; j < 60; j++)
                 {//对六十列循环
                     keypd = 0;
-                    kongqingpd = 0;
                     addxinhaopdwzw = 0;
                     for (k = 0; k < 60; k++)
                     {//for循环60次 每次判断连续数据中某行是否有新搜到的wifi
@@ -354,23 +351,21 @@ namespace WindowsFormsApplication1
         public void saomiaochuli(string[] stringnowssid, int[] intnowrssi, string[] stringnowbssid)
         {
             int xiaochuxq = 0;//用于判断是否有对网卡进行扫描
-            int netur;//取网卡连接状态
             WlanClient.WlanInterface[] interfaces = client.Interfaces;//为网卡集合赋值
             foreach (WlanClient.WlanInterface wlanIface in interfaces)
             //对每个网卡扫描
             {
                 try
                 {
-                    netur = (int)wlanIface.NetworkInterface.OperationalStatus;//连接状态 只对状态为Down的网卡进行扫描
                     // Only adapters reported as Down are scanned. For any other state the error
                     // message is drawn and that adapter is skipped.
-                    if (netur != (int)OperationalStatus.Down)
+                    if (wlanIface.NetworkInterface.OperationalStatus != OperationalStatus.Down)//连接状态 只对状态为Down的网卡进行扫描
                     {//网卡状态不是Down
                         baocuo();
                         continue;
                     }
                 }
-                catch (Exception error)
+                catch (Exception)
                 {
                     // If reading an adapter's status fails, the remaining adapters are not tried
                     // on this tick.
@@ -448,7 +443,7 @@ namespace WindowsFormsApplication1
                             intnowrssi[keypd] = 0;
                         }
                     }
-                    catch (Exception error)
+                    catch (Exception)
                     {
                         continue;
                     }
@@ -472,12 +467,10 @@ namespace WindowsFormsApplication1
         public void huitu(string[] stringhuassid, int[] inthuarssi)
         {
             //创建graphics
-            Graphics g = Graphics.FromImage(imgbackground);
-            g.Dispose();
+            Graphics g = picture.CreateGraphics();
 
             // Drawing goes straight onto the PictureBox surface. Each tick first repaints the
             // background image to wipe the previous frame.
-            g = picture.CreateGraphics();
             g.DrawImage(imgbackground, new Point(0, 0));
             int hengzuobiao = 0;
 
@@ -486,7 +479,6 @@ namespace WindowsFormsApplication1
                 if (inthuafou[i] != 0)
                 {//若为0则不用画
 
-                    int keypd = 0;
                     int hengzuobiao2;//让ssid或bssid与连续ssid对应
                     int shuzuobiao;
                     // The colour and the horizontal slot repeat every 10 rows, so rows 0, 10, 20
@@ -502,7 +494,7 @@ namespace WindowsFormsApplication1
                     //画椭圆
                     g.DrawEllipse(penlist[hengzuobiao], 100 + 2 + hengzuobiao * 70, 630 - shuzuobiao, 63, shuzuobiao * 2);
 
-                    hengzuobiao2 = 100 + 70 * (hengzuobiao);
+                    hengzuobiao2 = 100 + 70 * hengzuobiao;
                     // The label is placed 30 px above the top of the ellipse.
                     shuzuobiao = 630 - shuzuobiao - 30;//影响ssid显示位置
 
@@ -527,10 +519,8 @@ namespace WindowsFormsApplication1
             string baocuocuowu = "无线网卡未正常工作，请检查网卡状态";
 
             //创建graphics
-            Graphics g = Graphics.FromImage(imgbackground);
-            g.Dispose();
             //在PictureBox上绘图
-            g = picture.CreateGraphics();
+            Graphics g = picture.CreateGraphics();
             g.DrawImage(imgbackground, new Point(0, 0));
             g.DrawString(baocuocuowu, font, brushlist[0], new PointF(300, 300));
             g.Dispose();
@@ -540,10 +530,8 @@ namespace WindowsFormsApplication1
             string meixuyaodewifitishi = "没有名称以NVR IPC 123 NET 开头的wifi 或 隐藏ssid的wifi";
 
             //创建graphics
-            Graphics g = Graphics.FromImage(imgbackground);
-            g.Dispose();
             //在PictureBox上绘图
-            g = picture.CreateGraphics();
+            Graphics g = picture.CreateGraphics();
             g.DrawImage(imgbackground, new Point(0, 0));
             g.DrawString(meixuyaodewifitishi, font, brushlist[0], new PointF(180, 300));
             g.Dispose();
