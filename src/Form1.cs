@@ -61,7 +61,7 @@ namespace WindowsFormsApplication1
         private Brush olivebrush = Brushes.Olive;
 
         //连续的信号数组
-        private int[] inthuafou = new int[600];
+        private int[] inthuafou = new int[60];
         private string[] stringhuassid = new string[60];
         private string[] stringnowssid = new string[60];
         private string[] stringnowbssid = new string[60];
